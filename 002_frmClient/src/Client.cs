@@ -6,6 +6,7 @@ using System.Threading;
 using System.Text;
 using System.Windows.Forms;
 using Models;
+using BRIMERIX;
 
 
 

@@ -83,7 +83,7 @@ Pawss_txt.Text=myIni.ReadString("SYSTEM","superP","");
 IP.Text=myIni.ReadString("SYSTEM","IP","");
 txtMd.Text=myIni.ReadString("SYSTEM","ShopNum","");
 Microsoft.Win32.RegistryKey LM =Microsoft.Win32.Registry.LocalMachine;
-Microsoft.Win32.RegistryKey RUN =LM.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
+Microsoft.Win32.RegistryKey RUN =LM.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
 object value=RUN.GetValue("unpass");
 if (value==null)
 {

@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Models;
 using CCWin.SkinControl;
 using DSkin.Controls;
 using DSkin.DirectUI;
+using BRIMERIX;
 
 namespace frmClient
 {
@@ -927,8 +929,8 @@ namespace frmClient
             skinButton6.ForeColor = Color.Black;
             // The icons are read from files beside the program. Image.FromFile throws if one is
             // missing.
-            skinButton5.Image = Image.FromFile(Application.StartupPath + "\\平铺hover.png");
-            skinButton6.Image = Image.FromFile(Application.StartupPath + "\\列表原始.png");
+            skinButton5.Image = Image.FromFile(Path.Combine(Application.StartupPath, "平铺hover.png"));
+            skinButton6.Image = Image.FromFile(Path.Combine(Application.StartupPath, "列表原始.png"));
             // "true" selects the picture grid and "false" the list. Reperteoty_Load reads the
             // value back with "false" as the default.
             myIni.WriteString("SYSTEM", "CommPanl", "true");
@@ -942,8 +944,8 @@ namespace frmClient
             skinButton6.BackColor = Color.FromArgb(50, 38, 148);
             skinButton6.ForeColor = Color.White;
             skinButton5.ForeColor = Color.Black;
-            skinButton5.Image = Image.FromFile(Application.StartupPath + "\\平铺原始.png");
-            skinButton6.Image = Image.FromFile(Application.StartupPath + "\\列表hover.png");
+            skinButton5.Image = Image.FromFile(Path.Combine(Application.StartupPath, "平铺原始.png"));
+            skinButton6.Image = Image.FromFile(Path.Combine(Application.StartupPath, "列表hover.png"));
             myIni.WriteString("SYSTEM", "CommPanl", "false");
             dSkinGridList1.Visible = true;
             panel4.Visible = false;
@@ -1014,8 +1016,8 @@ namespace frmClient
                 skinButton6.BackColor = Color.FromArgb(50, 38, 148);
                 skinButton6.ForeColor = Color.White;
                 skinButton5.ForeColor = Color.Black;
-                skinButton5.Image = Image.FromFile(Application.StartupPath + "\\平铺原始.png");
-                skinButton6.Image = Image.FromFile(Application.StartupPath + "\\列表hover.png");
+                skinButton5.Image = Image.FromFile(Path.Combine(Application.StartupPath, "平铺原始.png"));
+                skinButton6.Image = Image.FromFile(Path.Combine(Application.StartupPath, "列表hover.png"));
                 dSkinGridList1.Visible = true;
                 panel4.Visible = false;
             }
@@ -1025,8 +1027,8 @@ namespace frmClient
                 skinButton5.BackColor = Color.FromArgb(50, 38, 148);
                 skinButton5.ForeColor = Color.White;
                 skinButton6.ForeColor = Color.Black;
-                skinButton5.Image = Image.FromFile(Application.StartupPath + "\\平铺hover.png");
-                skinButton6.Image = Image.FromFile(Application.StartupPath + "\\列表原始.png");
+                skinButton5.Image = Image.FromFile(Path.Combine(Application.StartupPath, "平铺hover.png"));
+                skinButton6.Image = Image.FromFile(Path.Combine(Application.StartupPath, "列表原始.png"));
                 dSkinGridList1.Visible = false;
                 panel4.Visible = true;
             }
