@@ -45,6 +45,7 @@ namespace frmClient
             // picQR
             // 
             this.picQR.BackColor = System.Drawing.Color.White;
+            this.picQR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.picQR.Location = new System.Drawing.Point(40, 40);
             this.picQR.Name = "picQR";
             this.picQR.Size = new System.Drawing.Size(200, 200);

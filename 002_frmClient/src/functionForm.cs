@@ -30,6 +30,7 @@ namespace frmClient
         public functionForm()
         {
             InitializeComponent();
+            this.Bounds = Screen.PrimaryScreen.Bounds;
         }
 
         /// <summary>
@@ -179,6 +180,7 @@ namespace frmClient
             this.Name = "functionForm";
             this.ShowDrawIcon = false;
             this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "锁屏";
             this.TopMost = true;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
