@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using FrontDesk;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace frmClient.Tests
+{
+    /// <summary>
+    /// Each test gets a new front desk on ports of its own, a ClientConfig.ini beside the program
+    /// that points at it, and the program's shared state as it is at start.
+    /// </summary>
+    public abstract class Desk : IDisposable
+    {
+        protected const int SocketPort = 18885, WebPort = 18886;
+        protected static readonly string Ini = Path.Combine(Application.StartupPath, "ClientConfig.ini");
+        protected readonly FrontDeskServer Server = new FrontDeskServer(SocketPort, WebPort, null);
+        /// <summary>
+        /// Caption and texts of each modal box that Answer closed.
+        /// </summary>
+        protected readonly List<string> Seen = new List<string>();
+        private readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+
+        protected Desk()
+        {
+            foreach (FieldInfo field in typeof(Program).GetFields(BindingFlags.Static | BindingFlags.Public))
+                field.SetValue(null, field.FieldType == typeof(int) ? (object)0 : null);
+            typeof(Program).TypeInitializer.Invoke(null, null);
+            Form1.intFuntionFormShow = Form1.intRoomRef = Form1.intSpsm = 0;
+            Form1.SpOrder.Clear();
+            Form1.SpOrderShop.Clear();
+            functionForm.close = false;
+            Server.Start();
+            Config();
+        }
+
+        public virtual void Dispose()
+        {
+            answer.Dispose();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+            Server.Stop();
+            // Lets the receive thread of the closed link end before the next test.
+            Pump(300);
+            File.Delete(Ini);
+        }
+
+        /// <summary>
+        /// Writes ClientConfig.ini: the front desk at 127.0.0.1 and superP "admin", then keys.
+        /// </summary>
+        protected static void Config(params string[] keys)
+        {
+            File.WriteAllLines(Ini, new[] { "[SYSTEM]", "Point=" + SocketPort, "WebPoint=" + WebPort, "IP=127.0.0.1", "superP=admin" }.Concat(keys));
+        }
+
+        /// <summary>
+        /// The main window, shown and linked to the front desk, its hello taken.
+        /// </summary>
+        protected Form1 Start()
+        {
+            Form1 main = new Form1();
+            main.Show();
+            Assert.NotNull(Server.WaitFrame(8, 5000));
+            return main;
+        }
+
+        /// <summary>
+        /// Sends one frame and waits until the client has acted on it.
+        /// </summary>
+        protected void Send(byte tag, string text, Func<bool> done)
+        {
+            Server.Send(tag, text);
+            Until(done);
+        }
+
+        protected static void Until(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(15);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Pump(20);
+            }
+        }
+
+        protected static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            } while (DateTime.Now < end);
+        }
+
+        /// <summary>
+        /// From now on, each modal box (MessageBox, ExitSYS) is closed with result.
+        /// </summary>
+        protected void Answer(DialogResult result)
+        {
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (box != null)
+                {
+                    Seen.Add(box.Text + "|" + string.Join("|", box.Controls.Cast<Control>().Select(c => c.Text)));
+                    box.DialogResult = result;
+                }
+            };
+            answer.Start();
+        }
+
+        protected static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>
+        /// A mouse press or click (method "OnMouseDown" or "OnMouseClick") at x, y on the control.
+        /// </summary>
+        protected static void Mouse(Control control, string method, int x, int y)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+        }
+    }
+}
