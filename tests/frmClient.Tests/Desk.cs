@@ -60,13 +60,12 @@ namespace frmClient.Tests
         }
 
         /// <summary>
-        /// The main window, shown and linked to the front desk, its hello taken.
+        /// The main window, shown: its Load links it to the front desk.
         /// </summary>
         protected Form1 Start()
         {
             Form1 main = new Form1();
             main.Show();
-            Assert.NotNull(Server.WaitFrame(8, 5000));
             return main;
         }
 
@@ -77,6 +76,17 @@ namespace frmClient.Tests
         {
             Server.Send(tag, text);
             Until(done);
+        }
+
+        /// <summary>
+        /// The text of the next frame with this tag that the front desk got, the program's
+        /// messages pumped meanwhile.
+        /// </summary>
+        protected string Frame(byte tag)
+        {
+            string text = null;
+            Until(() => (text = Server.WaitFrame(tag, 10)) != null);
+            return text;
         }
 
         protected static void Until(Func<bool> done)
