@@ -33,6 +33,7 @@ namespace frmClient.Tests
                 field.SetValue(null, field.FieldType == typeof(int) ? (object)0 : null);
             typeof(Program).TypeInitializer.Invoke(null, null);
             Form1.intFuntionFormShow = Form1.intRoomRef = Form1.intSpsm = 0;
+            Form1.FForm = null;
             Form1.SpOrder.Clear();
             Form1.SpOrderShop.Clear();
             functionForm.close = false;
