@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Windows.Forms;
 using BRIMERIX;
 using Models;
@@ -134,22 +132,11 @@ namespace frmClient
 
         /// <summary>
         /// The tag-7 purchase notice of Client.sendsp with the ShopNum setting appended, sent on
-        /// sockCloud.
+        /// the link that sockCloud holds.
         /// </summary>
         public static void sendbuysp(string info, string strRoom, string Buytype)
         {
-            try
-            {
-                string cInfo = strRoom + "|" + Dns.GetHostName() + "|" + info + "|" + Buytype + "|" + myIni.ReadString("SYSTEM", "ShopNum", "");
-                byte[] other = Encoding.UTF8.GetBytes(cInfo);
-                byte[] coInfo = new byte[other.Length + 1];
-                coInfo[0] = 7;
-                Buffer.BlockCopy(other, 0, coInfo, 1, other.Length);
-                sockCloud.Send(coInfo);
-            }
-            catch
-            {
-            }
+            new Client().sendsp(info, strRoom, Buytype + "|" + myIni.ReadString("SYSTEM", "ShopNum", ""));
         }
 
         /// <summary>
