@@ -25,6 +25,7 @@ namespace frmClient.Tests
         /// Caption and texts of each modal box that Answer closed.
         /// </summary>
         protected readonly List<string> Seen = new List<string>();
+        private readonly List<string> copied = new List<string>();
         private readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
 
         protected Desk()
@@ -37,11 +38,23 @@ namespace frmClient.Tests
             Form1.SpOrder.Clear();
             Form1.SpOrderShop.Clear();
             functionForm.close = false;
+            Reperteoty.ClearListBox();
+            // The shop reads its buttons' pictures from Application.StartupPath, the test host's
+            // folder here: they are copied there for the test.
+            foreach (string name in new[] { "平铺hover.png", "平铺原始.png", "列表hover.png", "列表原始.png" })
+            {
+                string path = Path.Combine(Application.StartupPath, name);
+                if (!File.Exists(path))
+                {
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), path);
+                    copied.Add(path);
+                }
+            }
             Server.Start();
             Config();
         }
 
-        public virtual void Dispose()
+        public void Dispose()
         {
             answer.Dispose();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
@@ -50,6 +63,7 @@ namespace frmClient.Tests
             // Lets the receive thread of the closed link end before the next test.
             Pump(300);
             File.Delete(Ini);
+            copied.ForEach(File.Delete);
         }
 
         /// <summary>
