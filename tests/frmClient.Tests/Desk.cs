@@ -85,11 +85,20 @@ namespace frmClient.Tests
         }
 
         /// <summary>
+        /// Sends one frame to the client, once the front desk has taken its link.
+        /// </summary>
+        protected void Push(byte tag, string text)
+        {
+            Until(() => Server.ClientCount > 0);
+            Server.Send(tag, text);
+        }
+
+        /// <summary>
         /// Sends one frame and waits until the client has acted on it.
         /// </summary>
         protected void Send(byte tag, string text, Func<bool> done)
         {
-            Server.Send(tag, text);
+            Push(tag, text);
             Until(done);
         }
 

@@ -60,7 +60,7 @@ namespace frmClient.Tests
             Start();
             Frame(8);
             Program.intChaoShilock = 1;
-            Send(10, "2099-02-01|tok2|8102|op|S1", () => Program.sToken == "tok2");
+            Send(10, "2099-02-01|tok2|8102|op|S1", () => Program.intChaoShilock == 2);
             Assert.Equal("2099-02-01", new IniFile(Ini).ReadString("SYSTEM", "Limited", ""));
             Assert.Equal("房号：8102", Form1.LabelRoom.Text);
             Assert.Equal("续房：2099-02-01", Form1.LabelConnect.Text);
@@ -88,13 +88,13 @@ namespace frmClient.Tests
             try
             {
                 Start();
-                Server.Send(0, "/recv_test.txt");
+                Push(0, "/recv_test.txt");
                 Pump(300);
                 Send(1, "hello", () => File.Exists(inside));
                 Assert.Equal("hello", File.ReadAllText(inside));
-                Server.Send(0, "/../recv_escape.txt");
+                Push(0, "/../recv_escape.txt");
                 Pump(300);
-                Server.Send(1, "escape");
+                Push(1, "escape");
                 Pump(300);
                 // Frames are handled in order, so once this one is, the file frames were too.
                 Send(7, "tok9", () => Program.sToken == "tok9");

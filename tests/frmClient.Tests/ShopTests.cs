@@ -100,7 +100,7 @@ namespace frmClient.Tests
         public void Charging_to_the_room_saves_the_order_lowers_the_stock_and_tells_the_front_desk()
         {
             Start();
-            Send(2, "2099-01-01|tok1|8101", () => Program.sToken == "tok1");
+            Send(2, "2099-01-01|tok1|8101", () => Form1.LabelRoom.Text == "房号：8101");
             Answer(DialogResult.Yes);
             Open();
             Pick(0);
@@ -134,7 +134,7 @@ namespace frmClient.Tests
         public void A_QR_order_once_paid_tells_the_front_desk_and_lowers_the_stock()
         {
             Form1 main = Start();
-            Send(2, "2099-01-01|tok1|8101", () => Program.sToken == "tok1");
+            Send(2, "2099-01-01|tok1|8101", () => Form1.LabelRoom.Text == "房号：8101");
             Answer(DialogResult.Yes);
             Open();
             Pick(0);
@@ -179,7 +179,7 @@ namespace frmClient.Tests
         public void An_empty_cart_or_an_order_the_front_desk_refuses_orders_nothing_and_keeps_the_cart()
         {
             Start();
-            Send(2, "2099-01-01|tok1|8101", () => Program.sToken == "tok1");
+            Send(2, "2099-01-01|tok1|8101", () => Form1.LabelRoom.Text == "房号：8101");
             Answer(DialogResult.Yes);
             Open();
             Click("skinButton1");
