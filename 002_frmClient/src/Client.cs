@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -538,10 +539,24 @@ namespace frmClient
                     }
                     else if (arrMsgRec[0] == 5)//出票提示框
                     {
-                        // ShowDialog blocks this loop, so no further messages are read until the
-                        // dialog closes.
+                        // Shown as a dialog on the window thread; Invoke blocks this loop, so no
+                        // further messages are read until the guest leaves it with 进入系统. A lock
+                        // screen already showing stays up, and 进入系统 now lets the guest in.
                         functionForm.close = true;
-                        ((Form)Form1.FForm).ShowDialog();
+                        Application.OpenForms[0].Invoke((MethodInvoker)delegate
+                        {
+                            if (!Form1.FForm.Visible)
+                            {
+                                // Mono disables every enabled open form for a dialog, this one too
+                                // where it was shown before, and gives none back when the dialog
+                                // hides: the lock screen is enabled once its loop runs, the rest after.
+                                Form[] enabled = Application.OpenForms.Cast<Form>().Where(form => form.Enabled).ToArray();
+                                Application.OpenForms[0].BeginInvoke((MethodInvoker)delegate { Form1.FForm.Enabled = true; });
+                                ((Form)Form1.FForm).ShowDialog();
+                                foreach (Form form in enabled)
+                                    form.Enabled = true;
+                            }
+                        });
                     }
                     else if (arrMsgRec[0] == 6)//关机
                     {

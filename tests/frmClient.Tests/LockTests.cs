@@ -91,6 +91,37 @@ namespace frmClient.Tests
             Assert.Equal("使用时间已到，请联系前台", functionForm.button.Text);
         }
 
+        [Fact]
+        public void Tag_5_shows_the_lock_screen_as_a_dialog_until_the_guest_enters_and_leaves_one_that_shows_up()
+        {
+            Config("LockScreen=True", "OpenScreen=False");
+            Form1 main = Start();
+            Button enter = Get<Button>(Form1.FForm, "btnEnter");
+            Send(5, "x", () => functionForm.close);
+            // Frames are handled in order, so once this one is, tag 5 was too.
+            Send(7, "tok1", () => Program.sToken == "tok1");
+            Assert.True(Form1.FForm.Visible);
+            enter.PerformClick();
+            Assert.False(Form1.FForm.Visible);
+
+            bool shown = false;
+            using (System.Windows.Forms.Timer guest = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                guest.Tick += (s, e) =>
+                {
+                    if (Form1.FForm.Visible && Form1.FForm.Modal)
+                    {
+                        shown = true;
+                        enter.PerformClick();
+                    }
+                };
+                guest.Start();
+                Send(5, "x", () => shown && !Form1.FForm.Visible);
+            }
+            Send(7, "tok2", () => Program.sToken == "tok2");
+            Assert.True(main.Enabled);
+        }
+
         [Theory]
         [InlineData("True", "False", "2099-01-01", "已连接服务器,请输入账号登录")]
         [InlineData("True", "True", "2000-01-01", "收到允许登录信息")]
