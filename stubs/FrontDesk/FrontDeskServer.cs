@@ -78,7 +78,8 @@ namespace FrontDesk
             }
         }
 
-        /// <summary>One frame to every connected client; tags 2 and 10 grant token (field 2) to room (field 3).</summary>
+        /// <summary>One frame to every connected client; tags 2 and 10 grant token (field 2) to room (field 3),
+        /// tag 7 makes its text the token of every room granted so far.</summary>
         public void Send(byte tag, string text)
         {
             var fields = text.Split('|');
@@ -86,6 +87,7 @@ namespace FrontDesk
             lock (gate)
             {
                 if ((tag == 2 || tag == 10) && fields.Length > 2) tokens[fields[2]] = fields[1];
+                if (tag == 7) foreach (var room in tokens.Keys.ToList()) tokens[room] = text;
                 all = clients.ToArray();
             }
             var bytes = new[] { tag }.Concat(Encoding.UTF8.GetBytes(text)).ToArray();
@@ -139,32 +141,40 @@ namespace FrontDesk
             catch (Exception) { } // listener closed by Stop
         }
 
-        // Each Receive is one frame, as the client treats it; 1 MB at most.
+        // Each Receive is one frame, as the client treats it; 1 MB at most. A name frame (tag 0) ends
+        // at its first byte 1, which a UTF-8 name never holds: the rest is the content frame (tag 1)
+        // that Client.FS sends right behind it.
         void ReceiveLoop(Socket s)
         {
             var buf = new byte[1024 * 1024];
             string fileName = "upload.bin";
+            void Frame(int start, int end)
+            {
+                byte tag = buf[start];
+                string text;
+                if (tag == 1)
+                {
+                    Directory.CreateDirectory(ReceivedDir);
+                    text = Path.Combine(ReceivedDir, fileName);
+                    using (var f = File.Create(text)) f.Write(buf, start + 1, end - start - 1);
+                    Console.WriteLine($"1 ({end - start - 1} bytes) saved to {text}");
+                }
+                else
+                {
+                    text = Encoding.UTF8.GetString(buf, start + 1, end - start - 1);
+                    if (tag == 0) fileName = Path.GetFileName(text.Replace('\\', '/')) is var name && name != "" ? name : "upload.bin";
+                    Console.WriteLine($"{tag} {text}");
+                }
+                lock (gate) { frames.Add((tag, text)); Monitor.PulseAll(gate); }
+            }
             try
             {
                 int n;
                 while ((n = s.Receive(buf)) > 0)
                 {
-                    byte tag = buf[0];
-                    string text;
-                    if (tag == 1)
-                    {
-                        Directory.CreateDirectory(ReceivedDir);
-                        text = Path.Combine(ReceivedDir, fileName);
-                        using (var f = File.Create(text)) f.Write(buf, 1, n - 1);
-                        Console.WriteLine($"1 ({n - 1} bytes) saved to {text}");
-                    }
-                    else
-                    {
-                        text = Encoding.UTF8.GetString(buf, 1, n - 1);
-                        if (tag == 0) fileName = Path.GetFileName(text.Replace('\\', '/')) is var name && name != "" ? name : "upload.bin";
-                        Console.WriteLine($"{tag} {text}");
-                    }
-                    lock (gate) { frames.Add((tag, text)); Monitor.PulseAll(gate); }
+                    int split = buf[0] == 0 ? Array.IndexOf(buf, (byte)1, 1, n - 1) : -1;
+                    Frame(0, split < 0 ? n : split);
+                    if (split >= 0) Frame(split, n);
                 }
             }
             catch (Exception) { }

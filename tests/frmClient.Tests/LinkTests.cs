@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Net.Sockets;
-using System.Text;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
@@ -131,41 +128,39 @@ namespace frmClient.Tests
         }
 
         [Fact]
-        public void FS_sends_the_file_name_then_its_content_and_refuses_an_empty_path()
+        public void FS_sends_the_file_the_front_desk_saves_under_its_name_and_refuses_an_empty_path()
         {
             string path = Path.Combine(Path.GetTempPath(), "fs_test.txt");
-            File.WriteAllText(path, "file content");
-            // The two frames may reach the front desk in one read, so the bytes are read as sent.
-            Server.Stop();
-            TcpListener listener = new TcpListener(IPAddress.Loopback, SocketPort);
-            listener.Start();
+            File.WriteAllText(path, "file content\r\nsecond line");
+            Form1 main = Start();
+            Frame(8);
+            // The front desk reads the hello and waits for the lock meanwhile, so both file frames
+            // reach it in its next read.
+            lock (Get<object>(Server, "gate"))
+            {
+                new Client().ReRoom();
+                Pump(200);
+                Form1.textBox.Text = path;
+                Get<Button>(main, "btnFile").PerformClick();
+                Pump(200);
+            }
+            Assert.Equal("fs_test.txt", Frame(0));
+            string saved = Frame(1);
             try
             {
-                Form1 main = Start();
-                using (Socket desk = listener.AcceptSocket())
-                {
-                    desk.ReceiveTimeout = 5000;
-                    byte[] buffer = new byte[1024];
-                    desk.Receive(buffer);
-                    Form1.textBox.Text = path;
-                    Get<Button>(main, "btnFile").PerformClick();
-                    List<byte> sent = new List<byte>();
-                    byte[] expected = new byte[] { 0 }.Concat(Encoding.UTF8.GetBytes("fs_test.txt")).Concat(new byte[] { 1 }).Concat(Encoding.UTF8.GetBytes("file content")).ToArray();
-                    while (sent.Count < expected.Length)
-                        sent.AddRange(buffer.Take(desk.Receive(buffer)));
-                    Assert.Equal(expected, sent);
-                    Assert.Equal("", Form1.textBox.Text);
+                Assert.Equal(Path.Combine(Server.ReceivedDir, "fs_test.txt"), saved);
+                Assert.Equal("file content\r\nsecond line", File.ReadAllText(saved));
+                Assert.Equal("", Form1.textBox.Text);
 
-                    Answer(DialogResult.OK);
-                    Get<Button>(main, "btnFile").PerformClick();
-                    Assert.Single(Seen);
-                    desk.ReceiveTimeout = 500;
-                    Assert.Throws<SocketException>(() => desk.Receive(buffer));
-                }
+                Answer(DialogResult.OK);
+                Get<Button>(main, "btnFile").PerformClick();
+                Assert.Single(Seen);
+                Assert.Null(Server.WaitFrame(0, 500));
             }
             finally
             {
-                listener.Stop();
+                File.Delete(saved);
+                File.Delete(path);
             }
         }
     }

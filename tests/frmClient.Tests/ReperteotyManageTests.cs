@@ -38,6 +38,15 @@ namespace frmClient.Tests
         }
 
         [Fact]
+        public void After_a_new_token_tag_7_the_room_is_given_for_that_token()
+        {
+            Start();
+            Send(2, "2099-01-01|tok1|8101", () => Program.sToken == "tok1");
+            Send(7, "tokX", () => Program.sToken == "tokX");
+            Assert.Equal("入住", Assert.Single(manage.RoomRIMstatus(null, Program.strRoomNum, null, null, null, Program.sToken)).roomstatus);
+        }
+
+        [Fact]
         public void Orders_the_server_refuses_give_false_or_its_status()
         {
             Assert.False(manage.addtempT_Order(Order()));
