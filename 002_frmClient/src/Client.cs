@@ -64,9 +64,11 @@ namespace frmClient
                     // False means no answer within 1000 ms, so the half-open socket is closed.
                     if (TimeoutObject.WaitOne(1000, false))
                     {
-                        // The callback ran but EndConnect failed, so nothing is sent.
+                        // The callback ran but EndConnect failed, so nothing is sent and the socket
+                        // is closed.
                         if (!Reconnect)
                         {
+                            sockClient.Close();
                             return;
                         }
 
@@ -251,7 +253,7 @@ namespace frmClient
         static public string pwass = "";
         /// <summary>
         /// Receive loop. Each Receive result is handled as one whole message of at most 10240
-        /// bytes. The loop exits when the connection closes or Receive fails.
+        /// bytes. The loop closes the socket and exits when the connection closes or Receive fails.
         /// </summary>
         private void RecMsg()
         {
@@ -270,10 +272,11 @@ namespace frmClient
                 }
                 catch (SocketException se)
                 {
-                    // Receive threw before assigning, so length still holds -1 here. The token is
-                    // cleared and the loop exits.
+                    // Receive threw before assigning, so length still holds -1 here. The socket is
+                    // closed, the token cleared and the loop exits.
                     if (length == -1)
                     {
+                        sockClient.Close();
                         Reconnect = false;
                         Program.sToken = "";
                         Form1.LabelConnect.Text = "连接断开";
@@ -293,6 +296,7 @@ namespace frmClient
                 {
                     if (length == -1)
                     {
+                        sockClient.Close();
                         Reconnect = false;
                         Program.sToken = "";
                         Form1.LabelConnect.Text = "连接断开";
@@ -312,6 +316,7 @@ namespace frmClient
                 // Zero bytes means the server closed the connection.
                 if (length == 0)
                 {
+                    sockClient.Close();
                     Reconnect = false;
                     Program.sToken = "";
                     Form1.LabelConnect.Text = "连接断开";
@@ -349,7 +354,7 @@ namespace frmClient
                         // A trailing separator is appended so that a sibling folder sharing the
                         // same prefix does not pass the StartsWith test.
                         string strBase = Path.GetFullPath(strPwa).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
-                        string strTarget = Path.GetFullPath(strPwa + pwafilename);
+                        string strTarget = Path.GetFullPath(strBase + pwafilename);
                         // Only paths that resolve inside the startup folder are written. A name
                         // such as "..\x" resolves outside it and is dropped silently.
                         if (strTarget.StartsWith(strBase, StringComparison.OrdinalIgnoreCase))
@@ -364,6 +369,10 @@ namespace frmClient
                     }
                     catch (Exception)
                     {
+                        if (Form1.intFuntionFormShow == 1)
+                        {
+                            functionForm.button.Text = "收到服务器信息出错";
+                        }
                     }
 
                 }
@@ -579,9 +588,12 @@ namespace frmClient
                     else if (arrMsgRec[0] == 10)//允许续房
                     {
                         // The same first three fields as tag 2. Only counts 4, 5 and 6 are parsed
-                        // here, and there is no try/catch in this branch, so fewer than three
-                        // fields throws out of the loop.
+                        // here; a renewal with fewer than three fields is ignored.
                         string[] tibFanv = Encoding.UTF8.GetString(arrMsgRec, 1, length - 1).Split('|');
+                        if (tibFanv.Length < 3)
+                        {
+                            continue;
+                        }
                         //授权时间写入
                         myIni.WriteString("SYSTEM", "Limited", tibFanv[0]);
 
@@ -629,9 +641,15 @@ namespace frmClient
                     }
                     else if (arrMsgRec[0] == 15)//客户端召唤
                     {
-                        // Keeps only the fourth '|' field, so the payload needs at least four
-                        // fields.
-                        Program.khdZzxz = Encoding.UTF8.GetString(arrMsgRec, 1, length - 1).Split('|')[3];
+                        // Keeps only the fourth '|' field; a payload with fewer than four fields
+                        // is ignored.
+                        try
+                        {
+                            Program.khdZzxz = Encoding.UTF8.GetString(arrMsgRec, 1, length - 1).Split('|')[3];
+                        }
+                        catch (Exception)
+                        {
+                        }
 
                     }
 

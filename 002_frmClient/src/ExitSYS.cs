@@ -75,11 +75,14 @@ namespace frmClient
         }
 
         /// <summary>
-        /// Runs for every close, whether started by a button or by the caption bar.
+        /// Runs for every close, whether started by a button or by the caption bar; only 确定 keeps OK.
         /// </summary>
         private void ExitSYS_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.DialogResult = DialogResult.Cancel;
+            if (this.DialogResult != DialogResult.OK)
+            {
+                this.DialogResult = DialogResult.Cancel;
+            }
         }
     }
 }

@@ -169,10 +169,9 @@ namespace frmClient
                 foreach (T_OrderShop line in SpOrderShop.Where(l => l.OrderId1 == order.Id1))
                 {
                     Commodity_management goods = ReperteotyManage.Querycommodity_management(line.ShopName1, "", null).Find(g => g.Name == line.ShopName1);
-                    if (goods != null)
+                    int stockNums = 0;
+                    if (goods != null && int.TryParse(goods.stock, out stockNums))
                     {
-                        int stockNums = 0;
-                        int.TryParse(goods.stock, out stockNums);
                         ReperteotyManage.Updatecommodity_management("", "", "", "", "", goods.Sum, (stockNums - line.Amount1).ToString(), "");
                     }
                 }

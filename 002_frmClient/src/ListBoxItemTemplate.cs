@@ -256,6 +256,7 @@ namespace frmClient
                 if (intNum <= 0)
                 {
                     this.Dispose();
+                    return;
                 }
                 duiLabNum.Text = intNum.ToString();
                 duiLabSum.Text = (intNum * Convert.ToSingle(duiLabprice.Text)).ToString();

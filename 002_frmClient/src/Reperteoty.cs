@@ -381,17 +381,18 @@ namespace frmClient
             int i, j;
             try
             {
-                // Clearing the old pictures first keeps a slot from showing the previous page's
-                // image while the new one loads.
+                // Clearing the old pictures and hiding every slot first keeps a slot from showing the
+                // previous page's goods; the loop below shows the slots it fills.
                 for (j = 0; j < 6; j++)
                 {
                     if (picGoods[j].Image!=null)
                     {
                         picGoods[j].Image = null;
                     }
+                    panelP[j].Visible = false;
                 }
                 lblPage.Text = Curpage.ToString() + "/" + Intpage.ToString();
-                // With an empty list, the label reads "0/0" and the slots are not refilled.
+                // With an empty list, the label reads "0/0" and every slot stays hidden.
                 if (Rowcount == 0)
                 {
                     return;
@@ -864,13 +865,12 @@ namespace frmClient
                                 int stockNums = 0;
                                 try
                                 {
-                                    // A stock value that cannot be parsed counts as 0. The new
-                                    // stock then becomes the negative of the bought quantity, e.g.
-                                    // 0 - 3 = -3.
+                                    // A stock value that cannot be parsed is left as it is.
                                     stockNums = int.Parse(sellinfo[0].stock);//库存
                                 }
                                 catch (Exception)
                                 {
+                                    continue;
                                 }
                                 // With stock 10 and 3 bought, 7 is written back.
                                 int remainNums = stockNums - stgoodsNum;    //剩余库存

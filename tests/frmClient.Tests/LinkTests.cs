@@ -66,7 +66,14 @@ namespace frmClient.Tests
             // Form1's timer answers the renewal with the five-field hello.
             Assert.Equal(5, Frame(8).Split(':').Length);
 
+            // A renewal short of three fields and a summon short of four are ignored, and the
+            // link goes on.
+            Push(10, "2099-03-01|tok4");
+            Pump(300);
+            Push(15, "a|b");
+            Pump(300);
             Send(7, "tok3", () => Program.sToken == "tok3");
+            Assert.Equal("2099-02-01", new IniFile(Ini).ReadString("SYSTEM", "Limited", ""));
             Assert.Equal("", Form1.LabelConnect.Text);
 
             Answer(DialogResult.OK);
@@ -81,7 +88,7 @@ namespace frmClient.Tests
         [Fact]
         public void A_file_from_the_front_desk_is_written_beside_the_program_unless_its_name_leads_outside()
         {
-            string inside = Application.StartupPath + "/recv_test.txt", outside = Path.GetFullPath(Application.StartupPath + "/../recv_escape.txt");
+            string inside = Application.StartupPath + "/recv_test.txt", plain = Application.StartupPath + "/recv_plain.txt", outside = Path.GetFullPath(Application.StartupPath + "/../recv_escape.txt");
             try
             {
                 Start();
@@ -89,6 +96,9 @@ namespace frmClient.Tests
                 Pump(300);
                 Send(1, "hello", () => File.Exists(inside));
                 Assert.Equal("hello", File.ReadAllText(inside));
+                Push(0, "recv_plain.txt");
+                Pump(300);
+                Send(1, "plain", () => File.Exists(plain));
                 Push(0, "/../recv_escape.txt");
                 Pump(300);
                 Push(1, "escape");
@@ -100,6 +110,7 @@ namespace frmClient.Tests
             finally
             {
                 File.Delete(inside);
+                File.Delete(plain);
                 File.Delete(outside);
             }
         }
