@@ -381,20 +381,23 @@ namespace frmClient
             int i, j;
             try
             {
-                // Clearing the old pictures and hiding every slot first keeps a slot from showing the
-                // previous page's goods; the loop below shows the slots it fills.
+                // Clearing the old pictures first keeps a slot from showing the previous page's
+                // image while the new one loads.
                 for (j = 0; j < 6; j++)
                 {
                     if (picGoods[j].Image!=null)
                     {
                         picGoods[j].Image = null;
                     }
-                    panelP[j].Visible = false;
                 }
                 lblPage.Text = Curpage.ToString() + "/" + Intpage.ToString();
-                // With an empty list, the label reads "0/0" and every slot stays hidden.
+                // With an empty list, the label reads "0/0" and every slot is hidden.
                 if (Rowcount == 0)
                 {
+                    for (j = 0; j < 6; j++)
+                    {
+                        panelP[j].Visible = false;
+                    }
                     return;
                 }
                 // Page n starts at item (n - 1) * 6. For example, page 2 shows items 6 to 11, and
