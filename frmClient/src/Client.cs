@@ -87,7 +87,7 @@ namespace frmClient
 
                     // Six fields joined by ':' in this order: host, CPU, disk, display, memory,
                     // client version.
-                    string cInfo = Name + ":" + GHI.CPUName_Click() + ":" + GHI.DiskDrive_Click() + ":" + GHI.DisplayName_Click() + ":" + GHI.PhysicalMemory_Click() + ":" + Program.clientVer;
+                    string cInfo = Name + ":" + HardwareInfo.CPUName() + ":" + HardwareInfo.DiskDrive() + ":" + HardwareInfo.DisplayName() + ":" + HardwareInfo.PhysicalMemory() + ":" + Program.clientVer;
 
 
                     byte[] cother = Encoding.UTF8.GetBytes(cInfo);
@@ -742,7 +742,7 @@ namespace frmClient
 
 
                 string Name = Dns.GetHostName();
-                string cInfo = Name + ":" + GHI.CPUName_Click() + ":" + GHI.DiskDrive_Click() + ":" + GHI.DisplayName_Click() + ":" + GHI.PhysicalMemory_Click();
+                string cInfo = Name + ":" + HardwareInfo.CPUName() + ":" + HardwareInfo.DiskDrive() + ":" + HardwareInfo.DisplayName() + ":" + HardwareInfo.PhysicalMemory();
 
                 byte[] other = Encoding.UTF8.GetBytes(cInfo);
                 byte[] coInfo = new byte[other.Length + 1];

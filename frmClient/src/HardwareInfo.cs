@@ -8,9 +8,9 @@ namespace frmClient
     /// This machine's hardware, as text for the tag-8 hello. The hello joins its fields with ':',
     /// so no value keeps one.
     /// </summary>
-    public static class GHI
+    public static class HardwareInfo
     {
-        public static string CPUName_Click()
+        public static string CPUName()
         {
             // PROCESSOR_IDENTIFIER is set on Windows only; elsewhere the core count stands in.
             return (Environment.GetEnvironmentVariable("PROCESSOR_IDENTIFIER") ?? Environment.ProcessorCount + " cores").Replace(":", " ");
@@ -19,7 +19,7 @@ namespace frmClient
         /// <summary>
         /// The total size of the fixed drives that are ready, in GB.
         /// </summary>
-        public static string DiskDrive_Click()
+        public static string DiskDrive()
         {
             long total = 0;
             foreach (DriveInfo drive in DriveInfo.GetDrives())
@@ -30,7 +30,7 @@ namespace frmClient
             return total / (1024L * 1024 * 1024) + "G";
         }
 
-        public static string DisplayName_Click()
+        public static string DisplayName()
         {
             return Screen.PrimaryScreen.Bounds.Width + "x" + Screen.PrimaryScreen.Bounds.Height;
         }
@@ -38,7 +38,7 @@ namespace frmClient
         /// <summary>
         /// The physical memory in MB.
         /// </summary>
-        public static string PhysicalMemory_Click()
+        public static string PhysicalMemory()
         {
             return new Microsoft.VisualBasic.Devices.ComputerInfo().TotalPhysicalMemory / (1024 * 1024) + "M";
         }
