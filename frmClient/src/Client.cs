@@ -386,59 +386,59 @@ namespace frmClient
                             // Fields split on '|': [0] expiry, [1] token, [2] room, then optional
                             // fields whose meaning depends on the field count. Fewer than three
                             // fields throws; the catch shows the disconnect text.
-                            string[] tibFanv = Encoding.UTF8.GetString(arrMsgRec, 1, length - 1).Split('|');
+                            string[] fields = Encoding.UTF8.GetString(arrMsgRec, 1, length - 1).Split('|');
                             //授权时间写入
-                            myIni.WriteString("SYSTEM", "Limited", tibFanv[0]);
+                            myIni.WriteString("SYSTEM", "Limited", fields[0]);
 
-                            Program.sToken = tibFanv[1];
+                            Program.sToken = fields[1];
 
-                            Program.strRoomNum = tibFanv[2];
-                            Form1.LabelRoom.Text = "房号：" + tibFanv[2];
+                            Program.strRoomNum = fields[2];
+                            Form1.LabelRoom.Text = "房号：" + fields[2];
 
                             // Re-arms Lock(), which acts only while intLock is 0.
                             Program.intLock = 0;
 
                             // Counts 4, 5, 6, 7 and 9 are recognised. Any other count, including
                             // 8, takes the last branch and resets every optional field.
-                            if (tibFanv.Length == 5)
+                            if (fields.Length == 5)
                             {
-                                Program.strOperator = tibFanv[3];
-                                Program.ShopNum = tibFanv[4];
+                                Program.strOperator = fields[3];
+                                Program.ShopNum = fields[4];
                                 Program.NoLock = "0";
                                 Program.strCanSell = "0";
                                 Program.noPay = "0";
                                 Program.noGua = "0";
                             }
-                            else if (tibFanv.Length == 6)
+                            else if (fields.Length == 6)
                             {
-                                Program.strOperator = tibFanv[3];
-                                Program.ShopNum = tibFanv[4];
-                                Program.NoLock = tibFanv[5];
+                                Program.strOperator = fields[3];
+                                Program.ShopNum = fields[4];
+                                Program.NoLock = fields[5];
                                 Program.strCanSell = "0";
                                 Program.noPay = "0";
                                 Program.noGua = "0";
                             }
-                            else if (tibFanv.Length == 7)
+                            else if (fields.Length == 7)
                             {
-                                Program.strOperator = tibFanv[3];
-                                Program.ShopNum = tibFanv[4];
-                                Program.NoLock = tibFanv[5];
-                                Program.strCanSell = tibFanv[6];
+                                Program.strOperator = fields[3];
+                                Program.ShopNum = fields[4];
+                                Program.NoLock = fields[5];
+                                Program.strCanSell = fields[6];
                                 Program.noPay = "0";
                                 Program.noGua = "0";
                             }
-                            else if (tibFanv.Length == 9)
+                            else if (fields.Length == 9)
                             {
-                                Program.strOperator = tibFanv[3];
-                                Program.ShopNum = tibFanv[4];
-                                Program.NoLock = tibFanv[5];
-                                Program.strCanSell = tibFanv[6];
-                                Program.noPay = tibFanv[7];
-                                Program.noGua = tibFanv[8];
+                                Program.strOperator = fields[3];
+                                Program.ShopNum = fields[4];
+                                Program.NoLock = fields[5];
+                                Program.strCanSell = fields[6];
+                                Program.noPay = fields[7];
+                                Program.noGua = fields[8];
                             }
-                            else if (tibFanv.Length == 4)
+                            else if (fields.Length == 4)
                             {
-                                Program.strOperator = tibFanv[3];
+                                Program.strOperator = fields[3];
                                 Program.ShopNum = "";
                                 Program.NoLock = "0";
                                 Program.strCanSell = "0";
@@ -462,7 +462,7 @@ namespace frmClient
                                 {
                                     // An exact string comparison against the expiry field, not a
                                     // date comparison.
-                                    if (tibFanv[0] == "2099-01-01")
+                                    if (fields[0] == "2099-01-01")
                                     {
                                         if (Form1.intFuntionFormShow == 1)
                                         {
@@ -482,7 +482,7 @@ namespace frmClient
                                 }
                                 else
                                 {
-                                    if (tibFanv[0] == "2099-01-01")
+                                    if (fields[0] == "2099-01-01")
                                     {
                                         if (Form1.intFuntionFormShow == 1)
                                         {
@@ -589,39 +589,39 @@ namespace frmClient
                     {
                         // The same first three fields as tag 2. Only counts 4, 5 and 6 are parsed
                         // here; a renewal with fewer than three fields is ignored.
-                        string[] tibFanv = Encoding.UTF8.GetString(arrMsgRec, 1, length - 1).Split('|');
-                        if (tibFanv.Length < 3)
+                        string[] fields = Encoding.UTF8.GetString(arrMsgRec, 1, length - 1).Split('|');
+                        if (fields.Length < 3)
                         {
                             continue;
                         }
                         //授权时间写入
-                        myIni.WriteString("SYSTEM", "Limited", tibFanv[0]);
+                        myIni.WriteString("SYSTEM", "Limited", fields[0]);
 
-                        Program.sToken = tibFanv[1];
+                        Program.sToken = fields[1];
 
-                        Program.strRoomNum = tibFanv[2];
-                        Form1.LabelRoom.Text = "房号：" + tibFanv[2];
+                        Program.strRoomNum = fields[2];
+                        Form1.LabelRoom.Text = "房号：" + fields[2];
 
 
                         Form1.intRoomRef = 1;
 
-                        Form1.LabelConnect.Text = "续房：" + tibFanv[0];
+                        Form1.LabelConnect.Text = "续房：" + fields[0];
 
-                        if (tibFanv.Length == 5)
+                        if (fields.Length == 5)
                         {
-                            Program.strOperator = tibFanv[3];
-                            Program.ShopNum = tibFanv[4];
+                            Program.strOperator = fields[3];
+                            Program.ShopNum = fields[4];
                             Program.NoLock = "0";
                         }
-                        else if (tibFanv.Length == 6)
+                        else if (fields.Length == 6)
                         {
-                            Program.strOperator = tibFanv[3];
-                            Program.ShopNum = tibFanv[4];
-                            Program.NoLock = tibFanv[5];
+                            Program.strOperator = fields[3];
+                            Program.ShopNum = fields[4];
+                            Program.NoLock = fields[5];
                         }
-                        else if (tibFanv.Length == 4)
+                        else if (fields.Length == 4)
                         {
-                            Program.strOperator = tibFanv[3];
+                            Program.strOperator = fields[3];
                             Program.ShopNum = "";
                             Program.NoLock = "0";
                         }
