@@ -250,7 +250,7 @@ namespace frmClient
         /// <summary>
         /// Sent after the host name by login().
         /// </summary>
-        static public string pwass = "";
+        static public string password = "";
         /// <summary>
         /// Receive loop. Each Receive result is handled as one whole message of at most 10240
         /// bytes. The loop closes the socket and exits when the connection closes or Receive fails.
@@ -706,7 +706,7 @@ namespace frmClient
         }
 
         /// <summary>
-        /// Sends tag 4 with "host:pwass". Unlike the other senders, it writes to
+        /// Sends tag 4 with "host:password". Unlike the other senders, it writes to
         /// functionForm.button without checking intFuntionFormShow.
         /// </summary>
         public static void login()
@@ -714,7 +714,7 @@ namespace frmClient
             try
             {
 
-                string Info = Dns.GetHostName() + ":" + pwass;
+                string Info = Dns.GetHostName() + ":" + password;
                 byte[] arrOther = Encoding.UTF8.GetBytes(Info);
                 byte[] arrInfo = new byte[arrOther.Length + 1];
                 //标识

@@ -46,7 +46,7 @@ namespace frmClient
             }
             else
             {
-                Client.pwass = txtPass.Text;
+                Client.password = txtPass.Text;
                 Client.login();
             }
             txtPass.Clear();

@@ -132,7 +132,7 @@ namespace frmClient.Tests
             Form1.sendbuysp("1个可口可乐", "8101", "挂单购买");
             Assert.Equal("8101|" + Dns.GetHostName() + "|1个可口可乐|挂单购买|S01", Frame(7));
 
-            Client.pwass = "guest";
+            Client.password = "guest";
             Client.login();
             Assert.Equal(Dns.GetHostName() + ":guest", Frame(4));
             Assert.Equal("消息已发送", functionForm.button.Text);
