@@ -810,7 +810,7 @@ namespace frmClient
         /// Uploads the file named in Form1.textBox. Tag 0 sends the name and tag 1 sends the
         /// content, both read in one Read call. The limit is 100 * 1024 * 1024 = 104,857,600 bytes.
         /// </summary>
-        public void FS()
+        public void SendFile()
         {
             if (string.IsNullOrEmpty(Form1.textBox.Text))
             {

@@ -24,7 +24,7 @@ namespace frmClient
         /// </summary>
         public static System.Windows.Forms.Label LabelRoom;
         /// <summary>
-        /// The path of the file that Client.FS sends.
+        /// The path of the file that Client.SendFile sends.
         /// </summary>
         public static System.Windows.Forms.TextBox textBox;
         /// <summary>
@@ -213,7 +213,7 @@ namespace frmClient
 
         private void btnFile_Click(object sender, EventArgs e)
         {
-            client.FS();
+            client.SendFile();
         }
 
         protected override void Dispose(bool disposing)

@@ -143,7 +143,7 @@ namespace FrontDesk
 
         // Each Receive is one frame, as the client treats it; 1 MB at most. A name frame (tag 0) ends
         // at its first byte 1, which a UTF-8 name never holds: the rest is the content frame (tag 1)
-        // that Client.FS sends right behind it.
+        // that Client.SendFile sends right behind it.
         void ReceiveLoop(Socket s)
         {
             var buf = new byte[1024 * 1024];
