@@ -8,8 +8,8 @@ namespace frmClient
 public class Frist : CCWin.Skin_VS
 {
 private System.ComponentModel.IContainer components = null;
-private System.Windows.Forms.Label Pawss_lab;
-private System.Windows.Forms.TextBox Pawss_txt;
+private System.Windows.Forms.Label Password_lab;
+private System.Windows.Forms.TextBox Password_txt;
 public System.Windows.Forms.Button OK_btn;
 private System.Windows.Forms.TextBox IP;
 private System.Windows.Forms.Label label1;
@@ -35,7 +35,7 @@ if (chkCloud.Checked==true&&txtMd.Text.Trim().Length==0)
 MessageBox.Show("请输入门店编号！");
 return;
 }
-if (Pawss_txt.Text.Trim().Length!=0)
+if (Password_txt.Text.Trim().Length!=0)
 {
 if (txtBj.Text.Trim()=="")
 {
@@ -44,7 +44,7 @@ MessageBox.Show("请输入卸载密码！");
 else
 {   if (IP.Text.Length!=0)
 {
-myIni.WriteString("SYSTEM","superP",Pawss_txt.Text.Trim());//设置超管密码
+myIni.WriteString("SYSTEM","superP",Password_txt.Text.Trim());//设置超管密码
 myIni.WriteString("SYSTEM","IP",IP.Text.Trim());//设置收银端Ip地址
 myIni.WriteString("SYSTEM","LockScreen",checkLock.Checked.ToString());//客户端开机锁屏
 myIni.WriteString("SYSTEM","OpenScreen",chkOpen.Checked.ToString());//开房后自动解除锁屏
@@ -79,7 +79,7 @@ this.Close();
 
 private void Frist_Load(object sender, EventArgs e)
 {
-Pawss_txt.Text=myIni.ReadString("SYSTEM","superP","");
+Password_txt.Text=myIni.ReadString("SYSTEM","superP","");
 IP.Text=myIni.ReadString("SYSTEM","IP","");
 txtMd.Text=myIni.ReadString("SYSTEM","ShopNum","");
 Microsoft.Win32.RegistryKey LM =Microsoft.Win32.Registry.LocalMachine;
@@ -134,8 +134,8 @@ base.Dispose(disposing);
 private void InitializeComponent()
 {
 System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frist));
-this.Pawss_lab = new System.Windows.Forms.Label();
-this.Pawss_txt = new System.Windows.Forms.TextBox();
+this.Password_lab = new System.Windows.Forms.Label();
+this.Password_txt = new System.Windows.Forms.TextBox();
 this.OK_btn = new System.Windows.Forms.Button();
 this.IP = new System.Windows.Forms.TextBox();
 this.label1 = new System.Windows.Forms.Label();
@@ -150,22 +150,22 @@ this.label3 = new System.Windows.Forms.Label();
 this.label4 = new System.Windows.Forms.Label();
 this.SuspendLayout();
 // 
-// Pawss_lab
+// Password_lab
 // 
-this.Pawss_lab.AutoSize = true;
-this.Pawss_lab.Location = new System.Drawing.Point(39, 71);
-this.Pawss_lab.Name = "Pawss_lab";
-this.Pawss_lab.Size = new System.Drawing.Size(89, 12);
-this.Pawss_lab.TabIndex = 1;
-this.Pawss_lab.Text = "设置超管密码：";
+this.Password_lab.AutoSize = true;
+this.Password_lab.Location = new System.Drawing.Point(39, 71);
+this.Password_lab.Name = "Password_lab";
+this.Password_lab.Size = new System.Drawing.Size(89, 12);
+this.Password_lab.TabIndex = 1;
+this.Password_lab.Text = "设置超管密码：";
 // 
-// Pawss_txt
+// Password_txt
 // 
-this.Pawss_txt.Location = new System.Drawing.Point(122, 68);
-this.Pawss_txt.Name = "Pawss_txt";
-this.Pawss_txt.PasswordChar = '*';
-this.Pawss_txt.Size = new System.Drawing.Size(121, 21);
-this.Pawss_txt.TabIndex = 3;
+this.Password_txt.Location = new System.Drawing.Point(122, 68);
+this.Password_txt.Name = "Password_txt";
+this.Password_txt.PasswordChar = '*';
+this.Password_txt.Size = new System.Drawing.Size(121, 21);
+this.Password_txt.TabIndex = 3;
 // 
 // OK_btn
 // 
@@ -297,8 +297,8 @@ this.Controls.Add(this.btnExit);
 this.Controls.Add(this.IP);
 this.Controls.Add(this.label1);
 this.Controls.Add(this.OK_btn);
-this.Controls.Add(this.Pawss_txt);
-this.Controls.Add(this.Pawss_lab);
+this.Controls.Add(this.Password_txt);
+this.Controls.Add(this.Password_lab);
 this.Controls.Add(this.label2);
 this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 this.MaximizeBox = false;

@@ -49,7 +49,7 @@ namespace frmClient.Tests
         {
             Frist frist = new Frist();
             frist.Show();
-            Get<TextBox>(frist, "Pawss_txt").Text = superP;
+            Get<TextBox>(frist, "Password_txt").Text = superP;
             Get<TextBox>(frist, "txtBj").Text = unpass;
             Get<TextBox>(frist, "IP").Text = ip;
             Get<CheckBox>(frist, "checkLock").Checked = true;
