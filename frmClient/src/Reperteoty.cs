@@ -203,7 +203,7 @@ namespace frmClient
             {
                 tabGoods.SelectedIndex = 0;
             }
-            RS(Querycommodity_management);//读取所有商品
+            ResetDataSource(Querycommodity_management);//读取所有商品
             ShowPic();//显示所有商品
             // With no room number, charging to the room is disabled. The QR button is left in its
             // designer state.
@@ -254,7 +254,7 @@ namespace frmClient
                     skinButton1.Enabled = false;
                 }
             }
-            // The size here is the baseline for Form1_Resize. Until SetTag runs, every Tag is
+            // The size here is the baseline for Reperteoty_Resize. Until SetTag runs, every Tag is
             // null, so SetControls changes nothing.
             x = this.Width;
             y = this.Height;
@@ -457,7 +457,7 @@ namespace frmClient
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Form1_Resize(object sender, EventArgs e)
+        private void Reperteoty_Resize(object sender, EventArgs e)
         {
             // The scale is relative to the size at load. Below half that size in either direction,
             // the layout is left as it was.
@@ -471,7 +471,7 @@ namespace frmClient
         /// 重置数据源
         /// </summary>
         /// <param name="select"></param>
-        private void RS(List<Models.Commodity_management> select)
+        private void ResetDataSource(List<Models.Commodity_management> select)
         {
             dSkinGridList1.Rows.Clear();
             dSkinGridList1.RowCount = select.Count;
@@ -509,12 +509,12 @@ namespace frmClient
             Querycommodity_management = ReperteotyManage.Querycommodity_management(Name_txt.Text,null,Type_com.Text);//查询所有商品
             if (Querycommodity_management.Count>0)
             {
-                RS(Querycommodity_management);//重置数据源
+                ResetDataSource(Querycommodity_management);//重置数据源
                 ShowPic();//显示商品图片
             }
             else
             {
-                RS(Querycommodity_management);//重置数据源
+                ResetDataSource(Querycommodity_management);//重置数据源
                 ShowPic();//显示商品图片
             }
         }
@@ -524,7 +524,7 @@ namespace frmClient
             if (Type_com.Text == "全部")
             {
                 Querycommodity_management = ReperteotyManage.Querycommodity_management(null, null, null);//查询所有商品
-                RS(Querycommodity_management);//重置数据源
+                ResetDataSource(Querycommodity_management);//重置数据源
                 ShowPic();//显示商品图片
             }
             else
@@ -537,7 +537,7 @@ namespace frmClient
                 {
                     Querycommodity_management = ReperteotyManage.Querycommodity_management(null, null, Type_com.Text);//查询所选类别商品
                 }
-                RS(Querycommodity_management);//重置数据源
+                ResetDataSource(Querycommodity_management);//重置数据源
                 ShowPic();//显示商品图片
             }
         }
@@ -1118,7 +1118,7 @@ namespace frmClient
             if (tabGoods.SelectedTab.Text == "全部")
             {
                 Querycommodity_management = ReperteotyManage.Querycommodity_management(null, null, null);//查询所有商品
-                RS(Querycommodity_management);//重置数据源
+                ResetDataSource(Querycommodity_management);//重置数据源
                 ShowPic();//显示商品图片
             }
             else
@@ -1131,7 +1131,7 @@ namespace frmClient
                 {
                     Querycommodity_management = ReperteotyManage.Querycommodity_management("", "", tabGoods.SelectedTab.Text);//查询所选类别商品
                 }
-                RS(Querycommodity_management);//重置数据源
+                ResetDataSource(Querycommodity_management);//重置数据源
                 ShowPic();//显示商品图片
             }
         }
@@ -2585,7 +2585,7 @@ namespace frmClient
             this.TitleColor = System.Drawing.Color.White;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Reperteoty_FormClosing);
             this.Load += new System.EventHandler(this.Reperteoty_Load);
-            this.Resize += new System.EventHandler(this.Form1_Resize);
+            this.Resize += new System.EventHandler(this.Reperteoty_Resize);
             this.skinPanel1.ResumeLayout(false);
             this.skinPanel1.PerformLayout();
             this.panel2.ResumeLayout(false);
