@@ -569,20 +569,20 @@ namespace frmClient
         /// <param name="name">商品名</param>
         /// <param name="Prices">商品价格</param>
         /// <param name="counts">商品数量</param>
-        private void AddShop(string name, string Prices,int counts,string ID,int Sl)
+        private void AddShop(string name, string Prices,int counts,string ID,int stock)
         {
             if (storeListBox.Items.Count == 0)
             {
                 // Stock is only checked when strCanSell is "1". Otherwise any quantity may be
-                // added regardless of Sl.
+                // added regardless of stock.
                 if (Program.strCanSell == "1")
                 {
-                    if (Sl <= 0)
+                    if (stock <= 0)
                     {
                         MessageBox.Show("商品库存小于等于0不能出售！");
                         return;
                     }
-                    if ((Sl - counts) < 0)
+                    if ((stock - counts) < 0)
                     {
                         MessageBox.Show("商品库存减去购物车数量小于等于0不能出售！");
                         return;
@@ -596,21 +596,21 @@ namespace frmClient
             {
                 for (int i = 0; i < storeListBox.Items.Count; i++)
                 {
-                    List<DuiBaseControl> ss = this.storeListBox.Items[i].Controls.ToList();
+                    List<DuiBaseControl> row = this.storeListBox.Items[i].Controls.ToList();
                     // Cart rows are matched by product name in control 0, not by ID. A new row is
                     // only added once the loop reaches the last row without a match.
-                    if (ss[0].Text!=name)//购物车中不存在
+                    if (row[0].Text!=name)//购物车中不存在
                     {
                         if (i >= storeListBox.Items.Count - 1)
                         {
                             if (Program.strCanSell == "1")
                             {
-                                if (Sl <= 0)
+                                if (stock <= 0)
                                 {
                                     MessageBox.Show("商品库存小于等于0不能出售！");
                                     return;
                                 }
-                                if ((Sl - counts) < 0)
+                                if ((stock - counts) < 0)
                                 {
                                     MessageBox.Show("商品库存减去购物车数量小于等于0不能出售！");
                                     return;
@@ -625,17 +625,17 @@ namespace frmClient
                         // Within a cart row, control 3 holds the quantity, 4 the unit price, 5 the
                         // line total and 6 the product ID. ReceiptButton_Click, skinButton1_Click
                         // and the total recalculations rely on the same positions.
-                        int buyCount = Convert.ToInt32(ss[3].Text);//之前的数量
+                        int buyCount = Convert.ToInt32(row[3].Text);//之前的数量
                         if (Program.strCanSell == "1")
                         {
-                            if (Sl <= 0)
+                            if (stock <= 0)
                             {
                                 MessageBox.Show("商品库存小于等于0不能出售！");
                                 return;
                             }
                             // Stock already in the cart counts against the new unit. With stock 3
                             // and 3 in the cart, adding 1 gives 3 - 3 - 1 = -1, so it is refused.
-                            if ((Sl - buyCount - counts) < 0)
+                            if ((stock - buyCount - counts) < 0)
                             {
                                 MessageBox.Show("商品库存减去购物车数量小于等于0不能出售！");
                                 return;
@@ -645,13 +645,13 @@ namespace frmClient
                         // moves to the bottom of the cart. With price 5.5, a previous quantity of
                         // 2 and 1 more added, the row shows 3 and a total of 16.5.
                         this.storeListBox.Items.Remove(this.storeListBox.Items[i]);//删除指定元素
-                        ListBoxItemTemplate ss1 = new ListBoxItemTemplate();
-                        ss1.Productname = name;
-                        ss1.ProductNum = (buyCount + counts).ToString();
-                        ss1.Productprice = Prices;
-                        ss1.ProductSum = ((Convert.ToSingle(Prices)) * (Convert.ToInt32(buyCount + counts))).ToString();         
-                        ss1.ProductID = ID;
-                        this.storeListBox.Items.Add(ss1);              
+                        ListBoxItemTemplate item = new ListBoxItemTemplate();
+                        item.Productname = name;
+                        item.ProductNum = (buyCount + counts).ToString();
+                        item.Productprice = Prices;
+                        item.ProductSum = ((Convert.ToSingle(Prices)) * (Convert.ToInt32(buyCount + counts))).ToString();         
+                        item.ProductID = ID;
+                        this.storeListBox.Items.Add(item);              
                         break;
                     }
                 }
@@ -739,10 +739,10 @@ namespace frmClient
                     // the unit price from control 4, not the line total.
                     for (int i = 0; i < Reperteoty.SkinListBoxS.Items.Count; i++)
                     {
-                        DuiControlCollection dic1 = SkinListBoxS.Items[i].Controls;
-                        string strShopName = dic1[0].Text;
-                        int intAmount = int.Parse(dic1[3].Text);
-                        float sglPrice = float.Parse(dic1[4].Text);
+                        DuiControlCollection row = SkinListBoxS.Items[i].Controls;
+                        string strShopName = row[0].Text;
+                        int intAmount = int.Parse(row[3].Text);
+                        float sglPrice = float.Parse(row[4].Text);
                         Form1.SpOrderShop.Add(new T_OrderShop
                         {
                             OrderId1 = mobileOrders[0].OrderID,
@@ -752,9 +752,9 @@ namespace frmClient
                             StName1 = Program.strOperator
                         });
                     }
-                    frmMobile Pur1 = new frmMobile();
+                    frmMobile mobile = new frmMobile();
                     frmMobile.strMurl = mobileOrders[0].ImgUrl;//二维码
-                    Pur1.Show();
+                    mobile.Show();
                     Form1.intSpsm = 0;
                     Form1.timeSpsm.Enabled = true;
                 }
@@ -778,9 +778,9 @@ namespace frmClient
             Sum = 0; Price = 0;
             for (int i = 0; i < storeListBox.Items.Count; i++)
             {
-                List<DuiBaseControl> r = this.storeListBox.Items[i].Controls.ToList();
-                Sum += Convert.ToInt32(r[3].Text);
-                Price += Convert.ToSingle(r[5].Text);
+                List<DuiBaseControl> row = this.storeListBox.Items[i].Controls.ToList();
+                Sum += Convert.ToInt32(row[3].Text);
+                Price += Convert.ToSingle(row[5].Text);
             }
             SumLab.Text = "总数:" + Sum;
             SumPriceLab.Text = "总价:" + Price;
@@ -1171,9 +1171,9 @@ namespace frmClient
             Sum = 0;Price = 0;
             for (int i = 0; i < storeListBox.Items.Count; i++)
             {
-                List<DuiBaseControl> ss = this.storeListBox.Items[i].Controls.ToList();
-                Sum += Convert.ToInt32(ss[3].Text);
-                Price += Convert.ToSingle(ss[5].Text);
+                List<DuiBaseControl> row = this.storeListBox.Items[i].Controls.ToList();
+                Sum += Convert.ToInt32(row[3].Text);
+                Price += Convert.ToSingle(row[5].Text);
             }
             SumLab.Text = "总数:" + Sum;
             SumPriceLab.Text = "总价:" + Price;
