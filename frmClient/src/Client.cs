@@ -213,7 +213,7 @@ namespace frmClient
                 request = System.Net.WebRequest.Create("https://www.baidu.com");
                 request.Timeout = 3000;
                 request.Credentials = CredentialCache.DefaultCredentials;
-                response = (System.Net.WebResponse)request.GetResponse();
+                response = request.GetResponse();
                 headerCollection = response.Headers;
                 foreach (string h in headerCollection.AllKeys)
                 {
@@ -270,7 +270,7 @@ namespace frmClient
                 {
                     length = sockClient.Receive(arrMsgRec);
                 }
-                catch (SocketException se)
+                catch (SocketException)
                 {
                     // Receive threw before assigning, so length still holds -1 here. The socket is
                     // closed, the token cleared and the loop exits.
@@ -829,9 +829,7 @@ namespace frmClient
                 }
                 //发送文件名
                 string fileName = Path.GetFileName(Form1.textBox.Text);
-                string extensionName = Path.GetExtension(Form1.textBox.Text);
-                string sendString = fileName;
-                byte[] arrSendString = Encoding.UTF8.GetBytes(sendString);
+                byte[] arrSendString = Encoding.UTF8.GetBytes(fileName);
                 byte[] arrSendMsg = new byte[arrSendString.Length + 1];
                 //0表示发送文件名
                 arrSendMsg[0] = 0;

@@ -649,7 +649,7 @@ namespace frmClient
                         item.Productname = name;
                         item.ProductNum = (buyCount + counts).ToString();
                         item.Productprice = Prices;
-                        item.ProductSum = ((Convert.ToSingle(Prices)) * (Convert.ToInt32(buyCount + counts))).ToString();         
+                        item.ProductSum = ((Convert.ToSingle(Prices)) * (buyCount + counts)).ToString();         
                         item.ProductID = ID;
                         this.storeListBox.Items.Add(item);              
                         break;
@@ -864,7 +864,6 @@ namespace frmClient
                             sellinfo = ReperteotyManage.Querycommodity_management("", stgoodsID, null);
                             if (sellinfo.Count > 0)
                             {
-                                string stname = sellinfo[0].Name;
                                 int stockNums = 0;
                                 try
                                 {

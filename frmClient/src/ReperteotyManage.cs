@@ -116,7 +116,7 @@ namespace frmClient
             try
             {
                 IniFile myIni = new IniFile(Application.StartupPath + "\\ClientConfig.ini");
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://" + myIni.ReadString("SYSTEM", "IP", "") + ":" + myIni.ReadString("SYSTEM", "WebPoint", "") + "/" + path);
+                WebRequest request = WebRequest.Create("http://" + myIni.ReadString("SYSTEM", "IP", "") + ":" + myIni.ReadString("SYSTEM", "WebPoint", "") + "/" + path);
                 request.Method = method;
                 request.Timeout = 5000;
                 if (body != null)
