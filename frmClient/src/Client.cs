@@ -550,7 +550,7 @@ namespace frmClient
                     {
                         // Shown as a dialog on the window thread; Invoke blocks this loop, so no
                         // further messages are read until the guest leaves it with 进入系统. A lock
-                        // screen already showing stays up, and 进入系统 now lets the guest in.
+                        // screen already showing stays up, and 进入系统 lets the guest in.
                         functionForm.close = true;
                         Application.OpenForms[0].Invoke((MethodInvoker)delegate
                         {
