@@ -139,7 +139,7 @@ namespace frmClient.Tests
         }
 
         [Fact]
-        public void FS_sends_the_file_the_front_desk_saves_under_its_name_and_refuses_an_empty_path()
+        public void SendFile_sends_the_file_the_front_desk_saves_under_its_name_and_refuses_an_empty_path()
         {
             string path = Path.Combine(Path.GetTempPath(), "fs_test.txt");
             File.WriteAllText(path, "file content\r\nsecond line");
